@@ -1,5 +1,3 @@
-using Util;
-
 namespace DormeVo.Model
 {
     /// <summary>
