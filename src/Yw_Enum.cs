@@ -568,7 +568,7 @@ namespace DormeVo.Model
         private string _FreeMinuteCharge = "0"; // 是否只在免费期间内收费
         private string _Seg1 = "0";//第1时段
         private string _SegTime1 = "0";//第1时段时长
-        private string _unti1 = "0";//单价单位
+        private string _Unit1 = "0";//单价单位
         private string _UnitPrice1 = "0";//单价
         private string _MaxPrice1 = "0";//最高限价，0表示不提供
         private string _Seg2 = "0";//第2时段
@@ -648,14 +648,10 @@ namespace DormeVo.Model
             set { _SegTime1 = value; }
         }
 
-        /// <summary>
-        /// The public name is Unit1 but its field is _unti1; the other segments use matching names,
-        /// so a rename must change this pair together.
-        /// </summary>
         public string Unit1
         {
-            get { return _unti1; }
-            set { _unti1 = value; }
+            get { return _Unit1; }
+            set { _Unit1 = value; }
         }
 
         public string UnitPrice1
